@@ -1,0 +1,18 @@
+using System;
+
+namespace mHotspot.Wlan
+{
+    /// <summary>
+    /// Conversions for the WLAN code.
+    /// </summary>
+    internal static class aw
+    {
+        /// <summary>
+        /// Gets a MAC address as uppercase hex pairs joined by dashes.
+        /// </summary>
+        /// <param name="address">
+        /// Bytes of the MAC address.
+        /// </param>
+        internal static string nd(byte[] address) { return BitConverter.ToString(address); }
+    }
+}
