@@ -45,7 +45,7 @@ public sealed class HostedPeer
     {
         // The address is read from the peer state held at call time, so a later SetPeerState call
         // changes what this returns; nothing is cached between calls.
-        var macAddress = aw.nd(this.GetPeerState().PeerMacAddress);
+        var macAddress = Conversions.FormatMacAddress(this.GetPeerState().PeerMacAddress);
         
         // The result is returned as produced, with no null or empty check, so callers get whatever
         // the conversion yields.

@@ -5,7 +5,7 @@ namespace mHotspot.Wlan
     /// <summary>
     /// Conversions for the WLAN code.
     /// </summary>
-    internal static class aw
+    internal static class Conversions
     {
         /// <summary>
         /// Gets a MAC address as uppercase hex pairs joined by dashes.
@@ -13,6 +13,6 @@ namespace mHotspot.Wlan
         /// <param name="address">
         /// Bytes of the MAC address.
         /// </param>
-        internal static string nd(byte[] address) { return BitConverter.ToString(address); }
+        internal static string FormatMacAddress(byte[] address) { return BitConverter.ToString(address); }
     }
 }
