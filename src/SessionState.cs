@@ -19,8 +19,7 @@ public sealed class SessionState
 
     public DataProvider GetProvider()
     {
-        var provider = _provider;
-        return provider;
+        return _provider;
     }
 
     /// <summary>
@@ -33,8 +32,7 @@ public sealed class SessionState
 
     public string GetName()
     {
-        var name = _name;
-        return name;
+        return _name;
     }
 
     public void SetName(string name)
@@ -44,8 +42,7 @@ public sealed class SessionState
 
     public string GetDescription()
     {
-        var description = _description;
-        return description;
+        return _description;
     }
 
     public void SetDescription(string description)
@@ -55,8 +52,7 @@ public sealed class SessionState
 
     public string GetNote()
     {
-        var note = _note;
-        return note;
+        return _note;
     }
 
     public void SetNote(string note)
